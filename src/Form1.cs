@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace readChip8Roms
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            // Only the unknown-code counter is reset here before decoding the file.
+            methods.nc = 0;
+            methods.readAndDecode();
+
+            opcode.Text = methods.content[0];
+            opid.Text = methods.content[1];
+            name.Text = methods.content[2];
+            desc.Text = methods.content[3];
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+
+namespace readChip8Roms
+{
+    static class Program
+    {
+        /// <summary>
+        /// Default ROM path, relative to the working directory.
+        /// </summary>
+        public static String path = @".\ROMS\ANIMALRACE";
+
+        [STAThread]
+        static void Main(String[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            // The path is replaced only when more than one argument is given, and the last
+            // argument is then used.
+            if (args.Length > 1)
+            {
+                path = args[args.Length - 1];
+            }
+
+            Application.Run(new Form1());
+        }
+    }
+}
