@@ -41,7 +41,13 @@ namespace readChip8Roms
                                               "Soustrait à Ri à Rj dans Rj et modifie Rf si besoin",
                                               "200 stop",
                                               "nop",
-                                              "Hexa random addr->BINLongour pleine, Hold détection"};
+                                              "Hexa random addr->BINLongour pleine, Hold détection",
+                                              "Indéterminé",
+                                              "Indéterminé",
+                                              "Indéterminé",
+                                              "Indéterminé",
+                                              "Indéterminé",
+                                              "Stocke Ri en décimal dans la RAM en partant à I"};
 
 
         /// <summary>

@@ -35,15 +35,17 @@ namespace readChip8Roms.Tests
         [Fact]
         public void ButtonShowsTheFourListings()
         {
-            using (Form1 form = Open(Rom(0x60, 0x00, 0x00, 0xE0)))
+            using (Form1 form = Open(Rom(0x60, 0x00, 0x00, 0xE0, 0x6A, 0x05, 0xFB, 0xBB)))
             {
                 String[] panes = Click(form);
 
-                Assert.Equal("60 00 00 E0 ", panes[0]);
-                Assert.Equal("6000 00E0 ", panes[1]);
-                Assert.Equal("Affecte à Ri la valeur du masque Efface l’affichage ", panes[2]);
+                Assert.Equal("60 00 00 E0 6A 05 FB BB ", panes[0]);
+                Assert.Equal("6000 00E0 6A05 FBBB ", panes[1]);
+                Assert.Equal("Affecte à Ri la valeur du masque Efface l’affichage Indéterminé Indéterminé ", panes[2]);
                 Assert.Equal("Adresse n°512 - OpCode n° 0 : Affecte à Ri la valeur du masque - Masque : F00F - ID : 6000\n"
-                           + "Adresse n°514 - OpCode n°20 : Efface l’affichage - Masque : FFFF - ID : 00E0\n", panes[3]);
+                           + "Adresse n°514 - OpCode n°20 : Efface l’affichage - Masque : FFFF - ID : 00E0\n"
+                           + "Adresse n°516 - Indéterminé n°1 : 01101010 / 00000101\n"
+                           + "Adresse n°518 - OpCode n°34 : Indéterminé - Masque : BBBB - ID : FBBB\n", panes[3]);
             }
         }
 
