@@ -16,9 +16,8 @@ namespace readChip8Roms
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // The path is replaced only when more than one argument is given, and the last
-            // argument is then used.
-            if (args.Length > 1)
+            // The path is replaced by the last argument whenever at least one is given.
+            if (args.Length > 0)
             {
                 path = args[args.Length - 1];
             }
