@@ -12,7 +12,9 @@ namespace readChip8Roms
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Only the unknown-code counter is reset here before decoding the file.
+            // The listing, the address and the unknown-code counter are reset before decoding the file.
+            methods.content = new String[4];
+            methods.address = 512;
             methods.nc = 0;
             methods.readAndDecode();
 

@@ -17,9 +17,6 @@ namespace readChip8Roms.Tests
 
         static Form1 Open(String path)
         {
-            // The click keeps what an earlier test's decode left in the static listing.
-            methods.content = new String[4];
-            methods.address = 512;
             Program.path = path;
             Form1 form = new Form1();
             form.Show();
@@ -46,6 +43,17 @@ namespace readChip8Roms.Tests
                            + "Adresse n°514 - OpCode n°20 : Efface l’affichage - Masque : FFFF - ID : 00E0\n"
                            + "Adresse n°516 - Indéterminé n°1 : 01101010 / 00000101\n"
                            + "Adresse n°518 - OpCode n°34 : Indéterminé - Masque : BBBB - ID : FBBB\n", panes[3]);
+            }
+        }
+
+        [Fact]
+        public void SecondClickShowsTheSameListing()
+        {
+            using (Form1 form = Open(Rom(0x60, 0x00, 0x00, 0xE0)))
+            {
+                String[] first = Click(form);
+
+                Assert.Equal(first, Click(form));
             }
         }
 
