@@ -32,17 +32,18 @@ namespace readChip8Roms.Tests
         [Fact]
         public void ButtonShowsTheFourListings()
         {
-            using (Form1 form = Open(Rom(0x60, 0x00, 0x00, 0xE0, 0x6A, 0x05, 0xFB, 0xBB)))
+            using (Form1 form = Open(Rom(0x6A, 0x05, 0x00, 0xE0, 0x00, 0x00, 0xFB, 0xBB, 0x81, 0x21)))
             {
                 String[] panes = Click(form);
 
-                Assert.Equal("60 00 00 E0 6A 05 FB BB ", panes[0]);
-                Assert.Equal("6000 00E0 6A05 FBBB ", panes[1]);
-                Assert.Equal("Affecte à Ri la valeur du masque Efface l’affichage Indéterminé Indéterminé ", panes[2]);
-                Assert.Equal("Adresse n°512 - OpCode n° 0 : Affecte à Ri la valeur du masque - Masque : F00F - ID : 6000\n"
+                Assert.Equal("6A 05 00 E0 00 00 FB BB 81 21 ", panes[0]);
+                Assert.Equal("6A05 00E0 0000 FBBB 8121 ", panes[1]);
+                Assert.Equal("Affecte à Ri la valeur du masque Efface l’affichage Indéterminé Indéterminé Affecte à Ri la valeur de Rj | Ri ", panes[2]);
+                Assert.Equal("Adresse n°512 - OpCode n° 0 : Affecte à Ri la valeur du masque - Masque : F000 - ID : 6A05\n"
                            + "Adresse n°514 - OpCode n°20 : Efface l’affichage - Masque : FFFF - ID : 00E0\n"
-                           + "Adresse n°516 - Indéterminé n°1 : 01101010 / 00000101\n"
-                           + "Adresse n°518 - OpCode n°34 : Indéterminé - Masque : BBBB - ID : FBBB\n", panes[3]);
+                           + "Adresse n°516 - Indéterminé n°1 : 00000000 / 00000000\n"
+                           + "Adresse n°518 - OpCode n°34 : Indéterminé - Masque : BBBB - ID : FBBB\n"
+                           + "Adresse n°520 - OpCode n° 3 : Affecte à Ri la valeur de Rj | Ri - Masque : F00F - ID : 8121\n", panes[3]);
             }
         }
 
