@@ -56,10 +56,7 @@ namespace readChip8Roms
 
             for (id = 0; id < 35; id++)
             {
-                ushort temp;
-                temp = (ushort)(opcodes.opCodesMask[id] & opCode);
-
-                if (temp == opcodes.opCodesId[id])
+                if ((opcodes.opCodesMask[id] & opCode) == opcodes.opCodesId[id])
                     break;
             }
 
