@@ -15,7 +15,7 @@ namespace readChip8Roms
             // The listing, the address and the unknown-code counter are reset before decoding the file.
             methods.content = new String[4];
             methods.address = 512;
-            methods.nc = 0;
+            methods.unknownCount = 0;
             methods.readAndDecode();
 
             opcode.Text = methods.content[0];

@@ -5,7 +5,7 @@ namespace readChip8Roms
     class methods
     {
         public static String[] content = new String[4];
-        public static int nc = 0;
+        public static int unknownCount = 0;
         /// <summary>
         /// 512 is 0x200, the address where CHIP-8 programs are loaded; each instruction advances it
         /// by 2.
@@ -96,8 +96,8 @@ namespace readChip8Roms
             }
             else
             {
-                nc += 1;
-                content[3] += "Indéterminé n°" + nc + " : ";
+                unknownCount += 1;
+                content[3] += "Indéterminé n°" + unknownCount + " : ";
                 // An unmatched word is printed as two 8-bit binary groups. For example, 0x1234
                 // prints as 00010010 / 00110100.
                 content[3] += Convert.ToString(opCode >> 8, 2).PadLeft(8, '0') + " / ";
